@@ -1,0 +1,12 @@
+#if UNITY_ANDROID
+using UnityEngine;
+
+namespace AudienceNetwork
+{
+    internal interface IAdSettingsBridge
+    {
+        void addTestDevice(string deviceID);
+        void setUrlPrefix(string urlPrefix);
+    }
+}
+#endif

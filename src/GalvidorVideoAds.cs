@@ -1,0 +1,85 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class GalvidorVideoAds : MonoBehaviour
+{
+    #region UnityVideoAds
+    public static void ShowUnityVideoAds()
+    {
+    }
+
+    /// <summary>
+    /// Checks network reachability only and loads nothing.
+    /// </summary>
+    public static bool RequestUnityVideoAds()
+    {
+        if (Application.internetReachability == NetworkReachability.NotReachable)
+        {
+            return false;
+        }
+        return true;
+    }
+    #endregion
+
+    #region AfterWatchVideo Reward
+
+    /// <summary>
+    /// Clears the pending reward type and grants a fixed 100 coins. Each call grants again.
+    /// </summary>
+    public static void RewardVideoWatchDone()
+    {
+        QuameVel.GalvidorAds.Instance.VideoAdsType = GalvidorAdsData.VideoType.None;
+        QuameVel.CoinManager.Instance.AddCoins(100);
+    }
+
+    #endregion AfterWatchVideo Reward
+
+    #region WatchVideoClick
+    public static void WatchVideo()
+    {
+        if (!QuameVel.GalvidorAds.Instance.VideoAdsAcive)
+        {
+            return;
+        }
+        // A Google video request is made only when the network reports unreachable. When it is
+        // reachable, the Unity path is taken.
+        if (!GoogleAdsScript.IsVideoAdReady())
+        {
+            if (!RequestUnityVideoAds())
+            {
+                GoogleAdsScript.RequestVideoAd();
+            }
+            else
+            {
+                ShowUnityVideoAds();
+            }
+        }
+        else
+        {
+            GoogleAdsScript.ShowVideoAd();
+        }
+    }
+    #endregion WatchVideoClick
+
+    #region ReviveHeart
+    /// <summary>
+    /// False when offline. Otherwise it returns true even with no Google video loaded, because the
+    /// fallback only checks reachability.
+    /// </summary>
+    public static bool IsReviveVideoReady()
+    {
+        if (Application.internetReachability == NetworkReachability.NotReachable)
+        {
+            return false;
+        }
+        if (GoogleAdsScript.IsVideoAdReady())
+        {
+            return true;
+        }
+        else
+        {
+            return RequestUnityVideoAds();
+        }
+    }
+    #endregion ReviveHeart
+}
