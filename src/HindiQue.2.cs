@@ -619,7 +619,7 @@ public partial class HindiQue : MonoBehaviour
 
         // Choices that quote verses end with dots. The dots are part of each string as stored.
         questionArray[302, 0] = "भागवद गीता में कोनसा श्लोक सबसे पहेला है?";
-        questionArray[302, 1] = "धर्मक्षेत्रे कुरुक्षेत्रे समवेता युयुत्सवः....";
+        questionArray[302, 1] = "धर्मक्षेत्रे कुरुक्षेत्रे समवेता युयुत्सवः...";
         questionArray[302, 2] = "दृष्ट्वा तु पाण्डवानीकं व्युुढं दुर्योधनस्तदा...";
         questionArray[302, 3] = "पश्यैतां पाण्डुपुत्राणामाचार्य महतीं...";
         questionArray[302, 4] = "अत्र शुरा महेष्वासा भीमार्जुनसमा युधी...";

@@ -1,0 +1,72 @@
+// Stand-in for the Unity engine's UnityWebRequest: a real GET over HTTP(S), and a file:// address
+// read from disk. The request is made when it is sent; a coroutine that yields on it resumes on
+// the next frame.
+using System;
+using System.IO;
+using System.Net.Http;
+
+namespace UnityEngine.Networking
+{
+    public class UnityWebRequest
+    {
+        static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
+
+        readonly string url;
+
+        UnityWebRequest(string url)
+        {
+            this.url = url;
+        }
+
+        public DownloadHandler downloadHandler { get; } = new DownloadHandler();
+        public bool isDone { get; private set; }
+        public bool isNetworkError { get; private set; }
+        public bool isHttpError { get; private set; }
+        public string error { get; private set; }
+
+        public static UnityWebRequest Get(string uri)
+        {
+            return new UnityWebRequest(uri);
+        }
+
+        public UnityWebRequestAsyncOperation SendWebRequest()
+        {
+            try
+            {
+                Uri uri = new Uri(url);
+                if (uri.IsFile)
+                {
+                    downloadHandler.text = File.ReadAllText(uri.LocalPath);
+                }
+                else
+                {
+                    using (HttpResponseMessage response = client.GetAsync(uri).Result)
+                    {
+                        if (!response.IsSuccessStatusCode)
+                        {
+                            isHttpError = true;
+                            error = "HTTP/1.1 " + (int)response.StatusCode + " " + response.ReasonPhrase;
+                        }
+                        downloadHandler.text = response.Content.ReadAsStringAsync().Result;
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                isNetworkError = true;
+                error = e.GetBaseException().Message;
+            }
+            isDone = true;
+            return new UnityWebRequestAsyncOperation { isDone = true };
+        }
+    }
+
+    public class UnityWebRequestAsyncOperation : AsyncOperation
+    {
+    }
+
+    public class DownloadHandler
+    {
+        public string text { get; internal set; }
+    }
+}
