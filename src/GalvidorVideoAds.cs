@@ -1,11 +1,25 @@
 using UnityEngine;
 using GoogleMobileAds.Api;
+using UnityEngine.Advertisements;
 
 public class GalvidorVideoAds : MonoBehaviour
 {
     #region UnityVideoAds
+    /// <summary>
+    /// Shows the Unity Ads video for the platform's placement; a finished video is rewarded.
+    /// </summary>
     public static void ShowUnityVideoAds()
     {
+        string placementId = (Application.platform == RuntimePlatform.Android) ? GalvidorAdsData.AndroidGamePlacementId : GalvidorAdsData.iOSGamePlacementId;
+        Advertisement.Show(placementId, new ShowOptions { resultCallback = HandleShowResult });
+    }
+
+    static void HandleShowResult(ShowResult result)
+    {
+        if (result == ShowResult.Finished)
+        {
+            RewardVideoWatchDone();
+        }
     }
 
     /// <summary>
