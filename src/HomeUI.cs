@@ -45,8 +45,8 @@ public class HomeUI : MonoBehaviour
     }
 
     /// <summary>
-    /// These flags are only ever set to true here. Other scripts test isLEnglish before isLHindi,
-    /// so English wins if both are set.
+    /// Both are set from the player's choice of language, so exactly one is true once a game has
+    /// started.
     /// </summary>
     internal static bool isLEnglish = false;
     internal static bool isLHindi = false;
@@ -54,20 +54,15 @@ public class HomeUI : MonoBehaviour
     public void SelectLungage(bool isEnglish)
     {       
       HomeUiPanel.SetActive(false);
-      if (isEnglish)
-         {
-           isLEnglish = true;         
-         }
-      else
-        {
-         isLHindi = true;        
-        }
+      isLEnglish = isEnglish;
+      isLHindi = !isEnglish;
         SelectLPanel.SetActive(false);
         PlayScript.ShowPlayUI();       
     }
 
     public void BackBtn()
     {
-        
+        SelectLPanel.SetActive(false);
+        HomeUiPanel.SetActive(true);
     }
 }

@@ -134,6 +134,8 @@ public class LifeLine : MonoBehaviour
         }
 		if (!isChQue)
 		{
+		// LoadQue starts a new countdown, so the running one stops first.
+		ManageQue.Instance.StopCounter();
 		ManageQue.Instance.LoadQue();
 		ChQue.sprite = DchQue;
 		isChQue = true;
@@ -171,7 +173,7 @@ public class LifeLine : MonoBehaviour
 
                     AudiLevel[i].GetComponent<Image>().fillAmount = rAns;
 					double x1= System.Math.Round(rAns, 2);
-					AudiLevel[i].transform.GetChild(0).gameObject.GetComponent<Text>().text = (x1*100).ToString()+"%";
+					AudiLevel[i].transform.GetChild(0).gameObject.GetComponent<Text>().text = (x1*100).ToString("0")+"%";
 				}
 				else
 				{			  
@@ -179,7 +181,7 @@ public class LifeLine : MonoBehaviour
 					AudiLevel[i].GetComponent<Image>().fillAmount = rNum;
 					double x2= System.Math.Round(rNum, 2);
 
-					AudiLevel[i].transform.GetChild(0).gameObject.GetComponent<Text>().text = (x2*100).ToString()+"%";
+					AudiLevel[i].transform.GetChild(0).gameObject.GetComponent<Text>().text = (x2*100).ToString("0")+"%";
 				}
 			 }			
 
@@ -206,9 +208,15 @@ public class LifeLine : MonoBehaviour
 		PhoneF.SetActive(false);
 		
 	}
+    /// <summary>
+    /// The countdown resumes only on the timed questions, 1 to 10.
+    /// </summary>
     public void ClosePopUp()
     {
         LifeLineObj.SetActive(false);
-        ManageQue.Instance.StartCounter();
+        if (ManageQue.QueNo <= 10)
+        {
+            ManageQue.Instance.StartCounter();
+        }
     }
 }

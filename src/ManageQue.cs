@@ -387,6 +387,12 @@ public Text CounterText;
 		// Gives the player 2 s to see the result before highlights clear and the next question
 		// loads.
 		yield return new WaitForSeconds(2f);
+		// The sixteenth is the last question: winning it ends the game on the cheque.
+		if (QueNo == 16)
+		{
+			PlayScript.Instance.GameOver();
+			yield break;
+		}
 		for (int i = 0; i < Optn.Length; i++)
 		{
 			Optn[i].sprite = NorQue;

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 
 /// <summary>
@@ -8,7 +11,15 @@ using UnityEngine;
 /// </summary>
 static class Fresh
 {
-    internal static void Install()
+    static readonly Dictionary<FieldInfo, object> AtStart = new[] { typeof(GameDetail), typeof(GalvidorAdsData), typeof(HomeUI) }
+        .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+        .Where(f => !f.IsLiteral && !f.IsInitOnly)
+        .ToDictionary(f => f, f => f.GetValue(null));
+
+    /// <summary>
+    /// Returns what the program prints from here on (the stand-ins print the ads they show).
+    /// </summary>
+    internal static StringWriter Install()
     {
         PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "Quiz.Tests.PlayerPrefs.json");
         PlayerPrefs.DeleteAll();
@@ -17,8 +28,24 @@ static class Fresh
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Application.version = "1.0";
         Application.openedURL = null;
-        typeof(GameDetail).TypeInitializer.Invoke(null, null);
-        typeof(GalvidorAdsData).TypeInitializer.Invoke(null, null);
+        foreach (KeyValuePair<FieldInfo, object> field in AtStart)
+        {
+            field.Key.SetValue(null, field.Value);
+        }
+        StringWriter log = new StringWriter();
+        Console.SetOut(log);
+        return log;
+    }
+
+    /// <summary>
+    /// A new install launched: the scene built and its first frame run.
+    /// </summary>
+    internal static StringWriter Launch()
+    {
+        StringWriter log = Install();
+        GameScene.Build();
+        Player.Begin();
+        return log;
     }
 
     /// <summary>
