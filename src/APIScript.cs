@@ -189,8 +189,9 @@ public class APIScript : MonoBehaviour
                 }
                 else
                 {
-                    // A new day with network only records today's date; this branch neither
-                    // fetches nor loads cached values.
+                    // A new day with network fetches again, as the first launch does.
+                    StartCoroutine(Get());
+                    StartCoroutine(ApiCallDelay());
                     DatabaseScript.SetData(DatabaseKey.KAPICallToday, DateTime.Now.ToString("dd-MM-yyyy"), true);
                 }
             }

@@ -24,9 +24,8 @@ public class GalvidorAdsModel : MonoBehaviour
 
 
         #region Testing Remove Ads
-        // This reads KIsAdsShow, while SetDefaultValueForAds fills the same field from
-        // KIsAdminAdsShow. Empty leaves admin ads on.
-        string data = DatabaseScript.GetData(GalvidorDatabaseKey.DatabaseKey.KIsAdsShow);
+        // Empty leaves admin ads on.
+        string data = DatabaseScript.GetData(GalvidorDatabaseKey.DatabaseKey.KIsAdminAdsShow);
         GalvidorAdsData.IsAdminAdsShow = (data == string.Empty) ? true : Convert.ToBoolean(data);
         #endregion Testing Remove Ads
 

@@ -14,10 +14,15 @@ public static class GameScene
     static readonly string[] Letters = { "A", "B", "C", "D" };
 
     /// <summary>
-    /// The start: the scene is built and handed to the player.
+    /// The start: the first argument, when given, is the address of the remote settings. The scene
+    /// is built and handed to the player.
     /// </summary>
     public static void Main(string[] args)
     {
+        if (args.Length > 0)
+        {
+            GameDetail.OurAPIGetLink = args[0];
+        }
         Build();
         Player.Run(Console.In, Console.Out);
     }
@@ -50,6 +55,8 @@ public static class GameScene
         manager.AddComponent<CoinManager>();
         HomeUI home = manager.AddComponent<HomeUI>();
         PlayScript play = manager.AddComponent<PlayScript>();
+        manager.AddComponent<APIScript>();
+        manager.AddComponent<VersionUpdater>();
         #endregion GameManager
 
         GameObject homePanel = new GameObject("HomeUiPanel");
