@@ -133,6 +133,7 @@ public class CommonScript : MonoBehaviour
     public void WatchVideoAndEarn()
     {
         ButtonClickSound();
+        GalvidorVideoAds.WatchVideo();
     }
 
     public void WatchVideoAndRevivePlayer()
@@ -143,6 +144,7 @@ public class CommonScript : MonoBehaviour
     public void TapToShare()
     {
         ButtonClickSound();
+        ShareMessage();
     }
 
     public void UnlockAll()
@@ -165,7 +167,7 @@ public class CommonScript : MonoBehaviour
 
     public void ButtonClickSound()
     {
-
+        QuameVel.SoundManager.Instance.PlaySound(QuameVel.SoundManager.Instance.button, true);
     }
 
     public void ShareMessage()

@@ -11,7 +11,7 @@ public class GameDetail : MonoBehaviour
     internal static string BundleId = "com.samplestudio.kbc2018";
     internal static string IosAppId = "";
     internal static string OurAPIGetLink = "https://config.samplestudio.example/v1/admin/public/KBC_2018";
-    internal static string RemoveAdsPurchaseKey = "";
+    internal static string RemoveAdsPurchaseKey = BundleId + ".removeads";
 
     internal static string PlayStoreHomepage = "https://play.google.com/store/apps/developer?id=Sample+Studio+Games";
     internal static string AppStoreHomepage = "itms-apps://itunes.apple.com/artist/id0000000000";

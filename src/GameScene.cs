@@ -57,6 +57,9 @@ public static class GameScene
         PlayScript play = manager.AddComponent<PlayScript>();
         manager.AddComponent<APIScript>();
         manager.AddComponent<VersionUpdater>();
+        CommonScript common = manager.AddComponent<CommonScript>();
+        manager.AddComponent<GalvidorIAPManager>();
+        manager.AddComponent<GalvidorIAPSystem>();
         #endregion GameManager
 
         GameObject homePanel = new GameObject("HomeUiPanel");
@@ -73,6 +76,15 @@ public static class GameScene
         home.SFXOff = new Sprite("sound off");
         AddButton(homePanel, "Play", home.Playbtn);
         home.SoundImg = AddImage(AddButton(homePanel, "Sound", () => home.Soundbtn(true)), home.SFXOn);
+        AddButton(homePanel, "Facebook", common.Facebook);
+        AddButton(homePanel, "MoreGames", common.MoreGames);
+        AddButton(homePanel, "RateUs", common.RateUs);
+        AddButton(homePanel, "RemoveAds", common.ActivateAdblock);
+        AddButton(homePanel, "Restore", common.RestorePurchase);
+        AddButton(homePanel, "UnlockAll", common.UnlockAll);
+        AddButton(homePanel, "Unlock", common.Unlock);
+        AddButton(homePanel, "WatchVideo", common.WatchVideoAndEarn);
+        AddButton(homePanel, "Share", common.TapToShare);
 
         AddButton(languagePanel, "English", () => home.SelectLungage(true));
         AddButton(languagePanel, "Hindi", () => home.SelectLungage(false));

@@ -33,6 +33,7 @@ static class Fresh
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Application.version = "1.0";
         Application.openedURL = null;
+        Billing.Store.paid.Clear();
         return Restart();
     }
 
