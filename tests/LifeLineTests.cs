@@ -84,13 +84,15 @@ public class LifeLineTests
     }
 
     [Fact]
-    public void ALifeLineRequestsAnInterstitial()
+    public void ALifeLineRequestsAnInterstitialThatShowsOnTheNextFrame()
     {
         System.IO.StringWriter log = Fresh.Launch();
+        Player.Wait(1);
         Game.StartEnglish();
         Player.Tap("Fifty");
+        Assert.DoesNotContain("Audience Network interstitial ad", log.ToString());
         Player.Wait(0.1f);
-        Assert.Contains("Audience Network interstitial ad", log.ToString());
+        Assert.Contains("Audience Network interstitial ad 1000000000000000_2000000000000000 shown", log.ToString());
     }
 
     [Fact]
