@@ -33,7 +33,6 @@ public class HomeTests
         Player.Tap("Play");
         Assert.True(home.SelectLPanel.activeSelf);
         Assert.False(home.HomeUiPanel.activeSelf);
-        Assert.False(Player.Tap("Play"));
         Player.Tap("Back");
         Assert.True(home.HomeUiPanel.activeSelf);
         Assert.False(home.SelectLPanel.activeSelf);

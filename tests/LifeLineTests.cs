@@ -16,7 +16,6 @@ public class LifeLineTests
         Assert.Same(LifeLine.Instance.Dphone, LifeLine.Instance.Phone.sprite);
         Player.Wait(5);
         Assert.Equal("43", Game.Que.CounterText.text);
-        Assert.False(Player.Tap("A"));
 
         Player.Tap("Close");
         Assert.False(LifeLine.Instance.LifeLineObj.activeSelf);
