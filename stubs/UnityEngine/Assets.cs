@@ -8,14 +8,6 @@ namespace UnityEngine
     public struct Color
     {
         public float r, g, b, a;
-
-        public Color(float r, float g, float b, float a)
-        {
-            this.r = r;
-            this.g = g;
-            this.b = b;
-            this.a = a;
-        }
     }
 
     public struct Color32
@@ -32,7 +24,7 @@ namespace UnityEngine
 
         public static implicit operator Color(Color32 c)
         {
-            return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
+            return new Color { r = c.r / 255f, g = c.g / 255f, b = c.b / 255f, a = c.a / 255f };
         }
     }
 
