@@ -24,6 +24,10 @@ public class APIScript : MonoBehaviour
     /// request fails.
     /// </summary>
     internal static string resultAPI;
+    /// <summary>
+    /// Set when Get has finished, whether or not the request succeeded.
+    /// </summary>
+    bool isGetDone = false;
 
     /// <summary>
     /// Built-in defaults with the same shape as the service response. Each KEYWORD is also the
@@ -116,6 +120,8 @@ public class APIScript : MonoBehaviour
             // Show results as text
             resultAPI = www.downloadHandler.text;
         }
+        www.Dispose();
+        isGetDone = true;
     }
 
     //Start function from Unity's MonoBehavior
@@ -125,12 +131,16 @@ public class APIScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Reads resultAPI one second after it starts. It is started alongside Get and does not wait
-    /// for Get to finish.
+    /// Reads resultAPI one second after it starts, or once Get has finished if that takes longer.
+    /// It is started alongside Get.
     /// </summary>
     IEnumerator ApiCallDelay()
     {
         yield return new WaitForSeconds(1.0f);
+        while (!isGetDone)
+        {
+            yield return null;
+        }
         ApiCallSaveInDB();
     }
 

@@ -1,5 +1,9 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using GalvidorDatabaseKey;
 using UnityEngine;
 using Xunit;
@@ -26,6 +30,34 @@ public class SettingsTests
         Assert.Equal(Response(), DatabaseScript.GetData(DatabaseKey.KDefaultDB));
         Assert.Equal(ServiceFbLink, GameDetail.FacebookPageLink);
         Assert.Equal("20", GalvidorAdsData.InterstitialInterval);
+    }
+
+    [Fact]
+    public void AFirstFetchThatTakesLongerThanASecondIsStoredOnceItsAnswerArrives()
+    {
+        TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        Fresh.Launch("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/");
+        Player.Wait(1);
+        using (TcpClient client = server.AcceptTcpClient())
+        {
+            StreamReader request = new StreamReader(client.GetStream());
+            while (request.ReadLine() != "")
+            {
+            }
+            byte[] body = Encoding.UTF8.GetBytes(Response());
+            byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+            client.GetStream().Write(head);
+            client.GetStream().Write(body);
+        }
+        server.Stop();
+        for (int i = 0; i < 100 && GameDetail.FacebookPageLink != ServiceFbLink; i++)
+        {
+            Thread.Sleep(50);
+            Player.Wait(0.1f);
+        }
+        Assert.Equal(ServiceFbLink, GameDetail.FacebookPageLink);
+        Assert.Equal(Response(), DatabaseScript.GetData(DatabaseKey.KDefaultDB));
     }
 
     [Fact]

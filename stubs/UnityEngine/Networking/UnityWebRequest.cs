@@ -1,13 +1,15 @@
 // Stand-in for the Unity engine's UnityWebRequest: a real GET over HTTP(S), and a file:// address
-// read from disk. The request is made when it is sent; a coroutine that yields on it resumes on
-// the next frame.
+// read from disk. A file is read when the request is sent, so a coroutine that yields on it resumes
+// on the next frame; an HTTP(S) request runs in the background, as on the engine, and the coroutine
+// resumes on the first frame after its answer.
 using System;
 using System.IO;
 using System.Net.Http;
+using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest
+    public class UnityWebRequest : IDisposable
     {
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
 
@@ -30,6 +32,25 @@ namespace UnityEngine.Networking
         }
 
         public UnityWebRequestAsyncOperation SendWebRequest()
+        {
+            UnityWebRequestAsyncOperation operation = new UnityWebRequestAsyncOperation();
+            Action send = () =>
+            {
+                Send();
+                operation.isDone = true;
+            };
+            if (url.StartsWith("file:"))
+            {
+                send();
+            }
+            else
+            {
+                Task.Run(send);
+            }
+            return operation;
+        }
+
+        void Send()
         {
             try
             {
@@ -57,7 +78,13 @@ namespace UnityEngine.Networking
                 error = e.GetBaseException().Message;
             }
             isDone = true;
-            return new UnityWebRequestAsyncOperation { isDone = true };
+        }
+
+        /// <summary>
+        /// The request holds nothing of its own to release here.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 
