@@ -2733,7 +2733,7 @@ public class EnglishQue : MonoBehaviour
         questionArray[1503, 2] = "Cholera";
         questionArray[1503, 3] = "Leprosy";
         questionArray[1503, 4] = "Influenza";
-        questionArray[1503, 5] = "Cholera";
+        questionArray[1503, 5] = "Influenza";
         questionArray[1503, 6] = "Correct Answer. Cholera is an infectious disease that causes severe watery diarrhea, which can lead to dehydration and even death if untreated. It is caused by eating food or drinking water contaminated with a bacterium called Vibrio cholerae.";
         // The answer is a letter sequence over the four words listed in the question, like the
         // other ordering rows.
@@ -2744,7 +2744,7 @@ public class EnglishQue : MonoBehaviour
             "D. Durghatna";
         questionArray[1504, 1] = "BCDA"; //Correcct
         questionArray[1504, 2] = "DABC";
-        questionArray[1504, 3] = "BCDA";
+        questionArray[1504, 3] = "CDAB";
         questionArray[1504, 4] = "ABCD";
         questionArray[1504, 5] = "BCDA";
         questionArray[1504, 6] = "Correct Answer.";

@@ -1440,7 +1440,7 @@ public partial class HindiQue : MonoBehaviour
         questionArray[706, 2] = "रंजन सोढ़ी";
         questionArray[706, 3] = "पी वी सींधु";
         questionArray[706, 4] = "सरदार सींग़";
-        questionArray[706, 5] = "पी वी सींधु";
+        questionArray[706, 5] = "सरदार सींग़";
         questionArray[706, 6] = "सही जवाब। सरदार सींग़ भारतीय होकी टीम के कप्तान है। उनको सन 2015 में पद्मश्री पुरस्कार भी मील चुका है।";
 
         questionArray[707, 0] = "इन खीलाडीयों में से कीसने अभी तक राजीव गांधी खेल रत्न पुरस्कार नहीं जीता है ?";

@@ -32,5 +32,8 @@ public class QuestionBankTests
             }
         }
         Assert.Empty(faults);
+        // Answers that their own explanation gives.
+        Assert.Equal("Influenza", tables["English"][1503, 5]);
+        Assert.Equal("सरदार सींग़", tables["Hindi"][706, 5]);
     }
 }
