@@ -55,8 +55,8 @@ public class GalvidorVideoAds : MonoBehaviour
         {
             return;
         }
-        // A Google video request is made only when the network reports unreachable. When it is
-        // reachable, the Unity path is taken.
+        // With no Google video ready, one is requested for the next tap. When the network is
+        // reachable, the Unity video is shown meanwhile.
         if (!GoogleAdsScript.IsVideoAdReady())
         {
             if (!RequestUnityVideoAds())
@@ -65,6 +65,7 @@ public class GalvidorVideoAds : MonoBehaviour
             }
             else
             {
+                GoogleAdsScript.RequestVideoAd();
                 ShowUnityVideoAds();
             }
         }

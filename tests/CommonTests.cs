@@ -92,15 +92,18 @@ public class CommonTests
     }
 
     [Fact]
-    public void WatchVideoEarnsAHundredCoinsOnlineAndNothingOffline()
+    public void WatchVideoEarnsAHundredCoinsOnlineFirstFromUnityThenFromGoogleAndNothingOffline()
     {
         Player.Tap("WatchVideo");
         Assert.Contains("Unity Ads video rewardedVideo shown", log.ToString());
         Assert.Equal("100", DatabaseScript.GetData(DatabaseKey.KTotalCoins));
+        Player.Tap("WatchVideo");
+        Assert.Contains("Google rewarded video", log.ToString());
+        Assert.Equal("200", DatabaseScript.GetData(DatabaseKey.KTotalCoins));
 
         Application.internetReachability = NetworkReachability.NotReachable;
         Player.Tap("WatchVideo");
-        Assert.Equal("100", DatabaseScript.GetData(DatabaseKey.KTotalCoins));
+        Assert.Equal("200", DatabaseScript.GetData(DatabaseKey.KTotalCoins));
     }
 
     [Fact]
