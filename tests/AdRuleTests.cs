@@ -1,3 +1,6 @@
+using System;
+using System.Threading;
+using AudienceNetwork;
 using GalvidorDatabaseKey;
 using QuameVel;
 using UnityEngine;
@@ -65,5 +68,28 @@ public class AdRuleTests
 
         DatabaseScript.SetData(DatabaseKey.KIsAdsShow, "false", true);
         Assert.False(ads.IsRemoveAdsAgain());
+    }
+
+    [Fact]
+    public void EveryActionThatAnotherThreadHandsOverRunsOnceOnTheMainThread()
+    {
+        Fresh.Launch();
+        AdHandler handler = new GameObject("SdkCallbacks").AddComponent<AdHandler>();
+        int mainThread = Environment.CurrentManagedThreadId;
+        int ran = 0;
+        Thread sdk = new Thread(() =>
+        {
+            for (int i = 0; i < 100000; i++)
+            {
+                handler.executeOnMainThread(() => ran += Environment.CurrentManagedThreadId == mainThread ? 1 : 1000000);
+            }
+        });
+        sdk.Start();
+        while (sdk.IsAlive)
+        {
+            Player.Wait(0.1f);
+        }
+        Player.Wait(0.1f);
+        Assert.Equal(100000, ran);
     }
 }

@@ -14,16 +14,23 @@ namespace AudienceNetwork
 
         public void executeOnMainThread(Action action)
         {
-            executeOnMainThreadQueue.Enqueue(action);
+            lock (executeOnMainThreadQueue)
+            {
+                executeOnMainThreadQueue.Enqueue(action);
+            }
         }
 
         void Update()
         {
             // The queue is static and shared by every handler, so whichever Update runs first
-            // drains all actions. Actions enqueued during the drain also run in the same frame.
-            while (executeOnMainThreadQueue.Count > 0)
+            // drains all actions. Actions enqueued on the main thread during the drain also run in
+            // the same frame; other threads wait for the drain to end.
+            lock (executeOnMainThreadQueue)
             {
-                executeOnMainThreadQueue.Dequeue().Invoke();
+                while (executeOnMainThreadQueue.Count > 0)
+                {
+                    executeOnMainThreadQueue.Dequeue().Invoke();
+                }
             }
         }
 
