@@ -182,9 +182,11 @@ public class CommonScript : MonoBehaviour
 
                     using (intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_TEXT"), GameDetail.shareMsgAndroid)) ;
                     using (intentObject.Call<AndroidJavaObject>("setType", "text/plain")) ;
-                    AndroidJavaClass up = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-                    AndroidJavaObject ca = up.GetStatic<AndroidJavaObject>("currentActivity");
-                    ca.Call("startActivity", intentObject);
+                    using (AndroidJavaClass up = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+                    using (AndroidJavaObject ca = up.GetStatic<AndroidJavaObject>("currentActivity"))
+                    {
+                        ca.Call("startActivity", intentObject);
+                    }
                 }
             }
         }

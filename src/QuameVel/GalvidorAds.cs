@@ -59,7 +59,7 @@ namespace QuameVel
                 }
                 else
                 {
-                    id = (IsTest) ? GalvidorAdsData.p_AdsiOSTestInterstitialId : GalvidorAdsData.AdsAndroidInterstitialId;
+                    id = (IsTest) ? GalvidorAdsData.p_AdsiOSTestInterstitialId : GalvidorAdsData.AdsiOSInterstitialId;
                 }
             }
             else if (tp == GalvidorAdsData.AdsType.Video)
