@@ -230,7 +230,8 @@ public Text CounterText;
 
 	/// <summary>
 	/// The parameter num shadows the field num. isOptionSelect locks out further picks until
-	/// ChnageQue clears it or ResetOption runs. After a wrong answer it stays locked.
+	/// ChnageQue clears it or ResetOption runs. After a wrong answer it stays locked. A pick in
+	/// time stops the countdown, so the time running out meanwhile does not end the game.
 	/// </summary>
 	public void SelectOption(int num)
 	{
@@ -246,6 +247,7 @@ public Text CounterText;
 			optStr.color = OptionColor;
 			optNum.color = OptionColor;
             isOptionSelect = true;
+			StopCounter();
 			StartCoroutine(CheckAns());
 		}
 	}
@@ -423,12 +425,13 @@ public Text CounterText;
 	//Auto Counter
 	public void Counter()
 	{	
-		// Ticks once per second by rescheduling itself. Reaching 0 ends the game with the same
-		// banked-prize rule as a wrong answer.
+		// Ticks once per second by rescheduling itself. Reaching 0 locks the options and ends the
+		// game with the same banked-prize rule as a wrong answer.
 		counterTime--;
 		CounterText.text = counterTime.ToString();
 		if (counterTime == 0)
 		{
+			isOptionSelect = true;
 			CancelInvoke("Counter");
 			StartCoroutine(GameOver());
             if (QueNo <= 5)

@@ -81,16 +81,24 @@ public class PlayTests
     }
 
     [Fact]
-    public void TheCountdownReachingZeroEndsTheGame()
+    public void TheCountdownReachingZeroEndsTheGameButAPickInTimeStillCounts()
     {
         Fresh.Launch();
         Game.StartEnglish();
         Assert.Equal("45", Game.Que.CounterText.text);
+        Player.Wait(44.5f);
+        Player.Tap(Game.Right());
+        Player.Wait(3);
+        Assert.Equal(2, ManageQue.QueNo);
+        Assert.False(PlayScript.Instance.ChequePanel.activeSelf);
+
         Player.Wait(45);
         Assert.Equal("0", Game.Que.CounterText.text);
-        Player.Wait(2);
+        Player.Tap(Game.Right());
+        Player.Wait(3);
         Assert.True(PlayScript.Instance.ChequePanel.activeSelf);
         Assert.Equal("₹ 0", Game.Que.ChequeScore.text);
+        Assert.Equal(2, ManageQue.QueNo);
     }
 
     [Fact]
