@@ -73,7 +73,6 @@ public class AdRuleTests
     [Fact]
     public void EveryActionThatAnotherThreadHandsOverRunsOnceOnTheMainThread()
     {
-        Fresh.Launch();
         AdHandler handler = new GameObject("SdkCallbacks").AddComponent<AdHandler>();
         int mainThread = Environment.CurrentManagedThreadId;
         int ran = 0;
