@@ -266,9 +266,8 @@ public class APIScript : MonoBehaviour
         }
         else
         {
-            string l_Timer = lastTime;
-            DateTime actualTime = new DateTime(Convert.ToInt64(l_Timer));
-            if (((TimeSpan)(DateTime.Now - actualTime)).TotalSeconds >= Convert.ToDouble("300"))
+            DateTime actualTime = new DateTime(Convert.ToInt64(lastTime));
+            if ((DateTime.Now - actualTime).TotalSeconds >= 300)
             {
                 DatabaseScript.SetData(DatabaseKey.KMApiLastTime, DateTime.Now.Ticks.ToString(), true);
             }
@@ -285,16 +284,16 @@ public class APIScript : MonoBehaviour
         // SetDefaultValue.
         try
         {
-            RootObjectAPIJsonResponse myObject = JsonUtility.FromJson<RootObjectAPIJsonResponse>(resultAPI);
+            RootObjectAPIJsonResponse response = JsonUtility.FromJson<RootObjectAPIJsonResponse>(resultAPI);
 
-            if (myObject.status)
+            if (response.status)
             {
-                RootObjectAPIJsonResponse.KeyValueDisc[] rjArray = myObject.data;
-                for (int i = 0; i < rjArray.Length; i++)
+                RootObjectAPIJsonResponse.KeyValueDisc[] pairs = response.data;
+                for (int i = 0; i < pairs.Length; i++)
                 {
                     // Each pair is stored under its own KEYWORD, so any keyword the service sends
                     // becomes a storage key.
-                    DatabaseScript.SetDataWithoutKey(rjArray[i].KEYWORD, rjArray[i].VALUE, true);
+                    DatabaseScript.SetDataWithoutKey(pairs[i].KEYWORD, pairs[i].VALUE, true);
                 }
                 // The raw response replaces the built-in JSON as the fallback that SetDefaultValue
                 // uses later.
@@ -321,9 +320,9 @@ public class APIScript : MonoBehaviour
     {
         string value = string.Empty;
         List<RootObjectAPIJsonResponse.KeyValueDisc> apiData = data.Where(a => a.KEYWORD == key).ToList();
-        if (apiData.Count() > 0)
+        if (apiData.Count > 0)
         {
-            value = apiData.ToList().First().VALUE.ToString();
+            value = apiData.First().VALUE.ToString();
         }
         return value;
     }

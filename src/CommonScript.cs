@@ -214,7 +214,7 @@ public class CommonScript : MonoBehaviour
             KInterSkipLoadSec = "604800";
             DatabaseScript.SetData(DatabaseKey.KInterSkipLoadSec, KInterSkipLoadSec, true);
         }
-        if (((TimeSpan)(DateTime.Now - dt)).TotalSeconds >= Convert.ToDouble(KInterSkipLoadSec))
+        if ((DateTime.Now - dt).TotalSeconds >= Convert.ToDouble(KInterSkipLoadSec))
         {
             return true;
         }
