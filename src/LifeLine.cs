@@ -45,13 +45,11 @@ public class LifeLine : MonoBehaviour
 		{
 			if (HomeUI.isLEnglish)
 			{
-			Ans = ""+EnglishQue.Instance.questionArray[CurrentQ, 5];
-			Ans = "Correct Answe is : "+Ans;
+			Ans = "Correct Answe is : "+EnglishQue.Instance.questionArray[CurrentQ, 5];
 			}
 			else if (HomeUI.isLHindi)
 			{
-				Ans = "" + HindiQue.Instance.questionArray[CurrentQ, 5];
-				Ans = "Correct Answe is : " + Ans;
+				Ans = "Correct Answe is : " + HindiQue.Instance.questionArray[CurrentQ, 5];
 			}
             PhoneFoP.text = Ans;
             Phone.sprite = Dphone;

@@ -230,7 +230,7 @@ public Text CounterText;
 
 	/// <summary>
 	/// The parameter num shadows the field num. isOptionSelect locks out further picks until
-	/// ChnageQue clears it or ResetOption runs. After a wrong answer it stays locked. A pick in
+	/// NextQue clears it or ResetOption runs. After a wrong answer it stays locked. A pick in
 	/// time stops the countdown, so the time running out meanwhile does not end the game.
 	/// </summary>
 	public void SelectOption(int num)
@@ -264,7 +264,6 @@ public Text CounterText;
         if (HomeUI.isLEnglish)
 		{
             Text optNum = OptnText[checkAn];
-            Text optStr = OText[checkAn];
 
 
             Color OptionColor = new Color32(255, 255, 255, 255);
@@ -279,12 +278,12 @@ public Text CounterText;
 				score.text = "₹ "+tempScore.ToString();
                 ChequeScore.text = "₹ " + tempScore.ToString();
 
-                StartCoroutine(ChnageQue());	
+                StartCoroutine(NextQue());	
 			}
 			else
 			{
 				Optn[checkAn].sprite = WrongQue;				
-				StartCoroutine(isWorng());
+				StartCoroutine(BlinkRightAnswer());
 				StartCoroutine(GameOver());
                 QuameVel.SoundManager.Instance.PlaySound(QuameVel.SoundManager.Instance.WrongAns, true);
                 // Banked prize: questions 1–5 give 0 and 6–10 give 10000. Beyond 10 the total so
@@ -306,7 +305,6 @@ public Text CounterText;
 		else if (HomeUI.isLHindi)
 		{
             Text optNum = OptnText[checkAn];
-            Text optStr = OText[checkAn];
 
 
             Color OptionColor = new Color32(255, 255, 255, 255);
@@ -319,12 +317,12 @@ public Text CounterText;
 				score.text = "₹ "+ tempScore.ToString();
                 ChequeScore.text = "₹ " + tempScore.ToString();
 
-                StartCoroutine(ChnageQue());				
+                StartCoroutine(NextQue());				
 			}
 			else
 			{
 				Optn[checkAn].sprite = WrongQue;
-				StartCoroutine(isWorng());
+				StartCoroutine(BlinkRightAnswer());
 				StartCoroutine(GameOver());
                 if (QueNo <= 5)
                 {
@@ -343,7 +341,7 @@ public Text CounterText;
 		// Stops the countdown once an answer has been judged.
 		CancelInvoke("Counter");
 	}
-	IEnumerator isWorng()
+	IEnumerator BlinkRightAnswer()
 	{
 		// Blinks the correct option right/normal and ends on right, 0.8 s in total.
 		yield return new WaitForSeconds(0f);
@@ -384,7 +382,7 @@ public Text CounterText;
 			}
 		}
 	}
-	IEnumerator ChnageQue()
+	IEnumerator NextQue()
 	{
 		// Gives the player 2 s to see the result before highlights clear and the next question
 		// loads.
